@@ -12,7 +12,7 @@ namespace UnityEngine {
 
 	public class GameObject {
 		public bool activeSelf;
-		public GameObject gameObject { get { return this; } }
+		public GameObject gameObject => this;
 		public void SetActive(bool value) {
 			activeSelf = value;
 		}
