@@ -18,7 +18,6 @@ public class Menu : MonoBehaviour {
 		
 	public void RestartGame(){
 		StartCoroutine (ReklamiGoster ());
-		Application.LoadLevel ("Menu");
 
 	}
 
@@ -28,6 +27,7 @@ public class Menu : MonoBehaviour {
 		}
 
 		reklamObjesi.Show (); // Reklamý göster
+		Application.LoadLevel ("Menu");
 	}
 
 	public void YeniReklamAl(object sender, EventArgs args)

@@ -1,4 +1,4 @@
-// A plain stand-in for the Google Mobile Ads plug-in: it asks no network, and every ad is ready at once.
+// A plain stand-in for the Google Mobile Ads plug-in: it asks no network, and an ad is ready once game time passes.
 using System;
 
 namespace GoogleMobileAds.Api {
@@ -24,7 +24,7 @@ namespace GoogleMobileAds.Api {
 			loaded = true;
 		}
 		public bool IsLoaded() {
-			return loaded;
+			return loaded && UnityEngine.Time.deltaTime > 0;
 		}
 		public void Destroy() { }
 		public void Show() {

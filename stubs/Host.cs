@@ -32,6 +32,7 @@ public static class Host {
 	static void Send(string message, BindingFlags access, params object[] args) {
 		foreach (MonoBehaviour script in scripts) {
 			script.GetType().GetMethod(message, access | BindingFlags.Instance)?.Invoke(script, args);
+			script.routine?.MoveNext();
 		}
 	}
 
@@ -54,8 +55,7 @@ public static class Host {
 			Load(Application.loadedLevelName);
 			return Frame("");
 		}
-		string restart = panel.activeSelf ? " [restart]" : "";
-		return (Application.loadedLevelName + ": " + score.text + " " + timer.text + restart).TrimEnd();
+		return (Application.loadedLevelName + ": " + score.text + " " + timer.text + (panel.activeSelf ? " [restart]" : "")).TrimEnd();
 	}
 
 	public static void Main() {

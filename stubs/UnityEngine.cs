@@ -5,8 +5,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class MonoBehaviour {
+		public IEnumerator routine;
 		public void StartCoroutine(IEnumerator routine) {
-			routine.MoveNext();
+			this.routine = routine;
 		}
 	}
 

@@ -21,7 +21,7 @@ public class GameTests {
 	public void AdsShowBannerAndFullScreenBeforeRestart() {
 		StringWriter output = new StringWriter();
 		Console.SetOut(output);
-		Assert.Equal(new[] { "Menu: 0-$" }, Play("Menu", 0, "click RestartGame"));
+		Assert.Equal(new[] { "Menu: 0-$", "Menu: 0-$" }, Play("Menu", 0, "click RestartGame", "wait 1"));
 		Assert.Equal("(banner ad)\n(full-screen ad)\n(banner ad)\n", output.ToString());
 	}
 
