@@ -38,5 +38,6 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd(AdRequest request) {
 			Console.WriteLine("(banner ad)");
 		}
+		public void Destroy() { }
 	}
 }
